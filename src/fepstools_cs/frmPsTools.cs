@@ -2198,6 +2198,7 @@ namespace fepstools_cs
 			this.txtOutput.TabIndex = 1300;
 			this.txtOutput.TabStop = false;
 			this.txtOutput.Text = "";
+			this.txtOutput.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.txtOutput_LinkClicked);
 			// 
 			// txtError
 			// 
@@ -2586,8 +2587,8 @@ namespace fepstools_cs
 
 		public void Run(string sCommand, string sParam, string sDir)
 		{
-			if (!sDir.EndsWith(@"\"))
-				sDir = sDir + @"\";
+			if (!sDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				sDir = sDir + Path.DirectorySeparatorChar;
 
 			sCommand =  sDir + sCommand;
 
@@ -3166,8 +3167,8 @@ namespace fepstools_cs
 			{
 				// get dir:
 				sPsToolsDir = f.txtPsToolsDir.Text;
-				if (!sPsToolsDir.EndsWith(@"\"))
-					sPsToolsDir += @"\";
+				if (!sPsToolsDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
+					sPsToolsDir += Path.DirectorySeparatorChar;
 
 				// get open last used tab:
 				bOpenLastUsedTab = f.cbOpenLastUsedTab.Checked;
