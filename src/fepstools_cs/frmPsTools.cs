@@ -2651,7 +2651,7 @@ namespace fepstools_cs
 		{
 			try 
 			{
-				dsSettings.ReadXml(Application.StartupPath + @"\fepstools.xml",
+				dsSettings.ReadXml(Application.StartupPath + Path.DirectorySeparatorChar + "fepstools.xml",
 					System.Data.XmlReadMode.Auto);
 
 				// General Settings:
@@ -3028,7 +3028,7 @@ namespace fepstools_cs
 				WriteGeneralSettings();
 
 				// Write PsToolsSettings:
-				dsSettings.WriteXml(Application.StartupPath + @"\fepstools.xml",
+				dsSettings.WriteXml(Application.StartupPath + Path.DirectorySeparatorChar + "fepstools.xml",
 					System.Data.XmlWriteMode.IgnoreSchema);
 			}
 			catch { }

@@ -16,7 +16,7 @@ namespace fepstools_cs.Tests
 	/// </summary>
 	public abstract class Ui : IDisposable
 	{
-		protected static readonly string SettingsFile = Application.StartupPath + @"\fepstools.xml";
+		protected static readonly string SettingsFile = Path.Combine(Application.StartupPath, "fepstools.xml");
 		protected static readonly string PsToolsDir = FindPsToolsDir();
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -25,7 +25,7 @@ namespace fepstools_cs.Tests
 			File.Delete(SettingsFile);
 		}
 
-		public void Dispose()
+		public virtual void Dispose()
 		{
 			foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
 				f.Dispose();
