@@ -1988,6 +1988,7 @@ namespace fepstools_cs
 																						 this.tbtnCancel,
 																						 this.tbtnCreateShortcut});
 			this.tbPsTools.Divider = false;
+			this.tbPsTools.Dock = System.Windows.Forms.DockStyle.None;
 			this.tbPsTools.DropDownArrows = true;
 			this.tbPsTools.ImageList = this.imlToolBarMain;
 			this.tbPsTools.Location = new System.Drawing.Point(0, 4);

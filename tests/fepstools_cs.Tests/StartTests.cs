@@ -17,6 +17,7 @@ namespace fepstools_cs.Tests
 			Assert.True(Get<Panel>(f, "pnlPsExec").Visible);
 			Assert.False(Get<Panel>(f, "pnlPsFile").Visible);
 			Assert.StartsWith("psexec.exe", CommandLine(f));
+			Assert.True(Get<Panel>(f, "pnlToolBar").ClientRectangle.Contains(Get<ToolBar>(f, "tbPsTools").Bounds));
 		}
 
 		[Fact]
