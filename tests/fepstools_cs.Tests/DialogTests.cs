@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -143,7 +144,7 @@ namespace fepstools_cs.Tests
 			Get<MenuItem>(f, "menuItem5").PerformClick();
 
 			Assert.Contains("|PsTools Frontend|", sShown);
-			Assert.Contains("|Version " + Application.ProductVersion + "|", sShown);
+			Assert.Contains("|Version " + FileVersionInfo.GetVersionInfo(typeof(frmPsTools).Assembly.Location).ProductVersion + "|", sShown);
 			Assert.Equal(1, Application.OpenForms.Count);
 		}
 
