@@ -143,6 +143,12 @@ namespace fepstools_cs
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
+			if (!Directory.Exists(txtFolder.Text))
+			{
+				MessageBox.Show("The folder " + txtFolder.Text + " does not exist.", "Create Shortcut",
+					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
 
 			WriteShortcut(Path.Combine(txtFolder.Text, txtName.Text.Trim() + ".lnk"));
 			this.DialogResult = DialogResult.OK;

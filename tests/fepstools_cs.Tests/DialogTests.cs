@@ -109,24 +109,27 @@ namespace fepstools_cs.Tests
 		}
 
 		[Fact]
-		public void CreateShortcut_WithoutName_IsRefusedAndWritesNothing()
+		public void CreateShortcut_WithoutNameOrFolder_IsRefusedAndWritesNothing()
 		{
 			frmPsTools f = Open();
-			bool bStayedOpen = false;
-			Answer("MessageBoxForm", m => m.DialogResult = DialogResult.OK);
+			bool bStayedOpen = true;
 			Answer("frmCreateShortcut", d =>
 			{
-				Get<TextBox>(d, "txtName").Text = " ";
-				Get<TextBox>(d, "txtFolder").Text = sTemp;
-				Get<Button>(d, "btnOK").PerformClick();
-				bStayedOpen = d.Visible;
+				foreach (string sFields in new string[] { "txtName= ;txtFolder=" + sTemp, "txtName=x;txtFolder=" + Path.Combine(sTemp, "none") })
+				{
+					Set(d, sFields);
+					Answer("MessageBoxForm", m => m.DialogResult = DialogResult.OK);
+					Get<Button>(d, "btnOK").PerformClick();
+					bStayedOpen &= d.Visible;
+				}
 				d.Close();
 			});
 
 			Button(f, 2);
 
 			Assert.True(bStayedOpen);
-			Assert.Empty(Directory.GetFiles(sTemp));
+			Assert.Empty(Directory.GetFileSystemEntries(sTemp));
+			Assert.True(f.Visible);
 		}
 
 		[Fact]
@@ -157,6 +160,8 @@ namespace fepstools_cs.Tests
 			Set(f, "cbUseFile=true");
 			// Mono's file dialog: its file name box and Open button
 			FileDialog ofd = Get<OpenFileDialog>(f, "OpenFileDialog");
+			// opened in a folder that exists: Mono's default, the last folder or Desktop, may not
+			ofd.InitialDirectory = Path.GetTempPath();
 			Answer("DialogForm", d =>
 			{
 				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ofd)).Text = sList;
