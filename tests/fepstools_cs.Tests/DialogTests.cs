@@ -160,8 +160,8 @@ namespace fepstools_cs.Tests
 			Set(f, "cbUseFile=true");
 			// Mono's file dialog: its file name box and Open button
 			FileDialog ofd = Get<OpenFileDialog>(f, "OpenFileDialog");
-			// opened in a folder that exists: Mono's default, the last folder or Desktop, may not
-			ofd.InitialDirectory = Path.GetTempPath();
+			// opened where the file is: Mono's default, the last folder or Desktop, may not exist
+			ofd.InitialDirectory = sTemp;
 			Answer("DialogForm", d =>
 			{
 				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ofd)).Text = sList;
