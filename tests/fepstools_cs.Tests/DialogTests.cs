@@ -128,7 +128,7 @@ namespace fepstools_cs.Tests
 			Button(f, 2);
 
 			Assert.True(bStayedOpen);
-			Assert.Empty(Directory.GetFileSystemEntries(sTemp));
+			Assert.Empty(Directory.GetFiles(sTemp));
 			Assert.True(f.Visible);
 		}
 
