@@ -93,9 +93,12 @@ namespace fepstools_cs
 		public void Cancel()
 		{
 			bCancelled = true;
-			if ( !process.HasExited )
+			lock (this)
 			{
-				process.Kill();
+				if ( process != null && !process.HasExited )
+				{
+					process.Kill();
+				}
 			}
 		}
 
@@ -109,6 +112,14 @@ namespace fepstools_cs
 			ReadLines(process.StandardOutput, StdOutReceived);
 			thStdErr.Join();
 			process.WaitForExit();
+			// release the process and its streams
+			lock (this)
+			{
+				process.StandardOutput.Close();
+				process.StandardError.Close();
+				process.Close();
+				process = null;
+			}
 
 			Raise(bCancelled ? Cancelled : Completed, EventArgs.Empty);
 		}

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using vbAccelerator.Components.ListBarControl;
 using System.Data;
@@ -2776,7 +2778,16 @@ namespace fepstools_cs
 					txtFile.Text = drGeneral.ComputerList;
 					txtRemoteComputer.Text = drGeneral.Computer;
 					txtUsername.Text = drGeneral.Username;
-					txtPassword.Text = drGeneral.Password;
+					try
+					{
+						txtPassword.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(
+							Convert.FromBase64String(drGeneral.Password), null, DataProtectionScope.CurrentUser));
+					}
+					catch
+					{
+						// the settings of an earlier version hold the password as it was typed
+						txtPassword.Text = drGeneral.Password;
+					}
 				}
 			}
 			catch{}
@@ -3032,7 +3043,11 @@ namespace fepstools_cs
 				dsSettings.WriteXml(Application.StartupPath + Path.DirectorySeparatorChar + "fepstools.xml",
 					System.Data.XmlWriteMode.IgnoreSchema);
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				MessageBox.Show("The settings could not be saved: " + ex.Message, "Settings",
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void WriteGeneralSettings()
@@ -3064,7 +3079,9 @@ namespace fepstools_cs
 				drSet.ComputerList = txtFile.Text;
 				drSet.Computer = txtRemoteComputer.Text;
 				drSet.Username = txtUsername.Text;
-				drSet.Password = txtPassword.Text;
+				// the password is kept encrypted for the current user:
+				drSet.Password = Convert.ToBase64String(ProtectedData.Protect(
+					Encoding.UTF8.GetBytes(txtPassword.Text), null, DataProtectionScope.CurrentUser));
 
 				// Save the settings with cleanup:
 				if (NewRow)
@@ -3114,9 +3131,12 @@ namespace fepstools_cs
 				// -> then we need to create the file, we need a valid path though so do checks:
 				if (txtFile.Text.Trim() == "")
 				{
-					// show FileDialog
-					SaveFileDialog.ShowDialog();
-					txtFile.Text = SaveFileDialog.FileName;
+					// show FileDialog, and create the file chosen there
+					if (SaveFileDialog.ShowDialog() == DialogResult.OK)
+					{
+						txtFile.Text = SaveFileDialog.FileName;
+						File.CreateText(txtFile.Text).Close();
+					}
 				} 
 				else
 				{

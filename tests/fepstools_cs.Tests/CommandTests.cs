@@ -61,6 +61,8 @@ namespace fepstools_cs.Tests
 		[InlineData(11, "cbbAction=Lock;cbAllowAbort=true;cbForcedShutdown=true;txtMessage=bye", "psshutdown.exe  -l")]
 		[InlineData(11, "cbbAction=Logoff;txtUsername=x;txtRemoteComputer=srv", "psshutdown.exe  \\\\srv -u x -o")]
 		[InlineData(11, "cbAllowAbort=true;rbCountDownTime=true;dtCountdown=2020-01-01 23:15:00", "psshutdown.exe  -c -s -t 23:15:00")]
+		[InlineData(11, "txtMessage=going down now", "psshutdown.exe  -s -m \"going down now\" -t 20")]
+		[InlineData(1, "txtProgram=x;txtWorkingDirectory=C:\\my dir\\", "psexec.exe  -i -d -w \"C:\\my dir\\\\\" -low x")]
 		[InlineData(10, "cbbSvcCommand=Set Startup type;cbbStartupType=Manual;txtServiceName=spooler", "psservice.exe  setconfig demand spooler")]
 		[InlineData(10, "cbbSvcCommand=Show Status;txtQueryGroup=grp;cbbQueryType=Service;cbbQueryState=Inactive", "psservice.exe  query -g grp -t service -s inactive")]
 		[InlineData(10, "cbbSvcCommand=Stop;txtQueryGroup=grp;cbbStartupType=Manual;txtServiceName=w3svc", "psservice.exe  stop w3svc")]

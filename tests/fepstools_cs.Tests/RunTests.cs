@@ -56,13 +56,13 @@ namespace fepstools_cs.Tests
 			SetField(f, "sPsToolsDir", PsToolsDir);
 			Set(f, "txtProgram=sleep;txtArguments=30");
 			Button(f, 0);
-			Process process = Get<Process>(Get<object>(f, "processCaller"), "process");
+			int nId = Get<Process>(Get<object>(f, "processCaller"), "process").Id;
 			Assert.True(WaitFor(() => Output(f).Contains("sleep")));
 
 			Button(f, 1);
 
 			Assert.True(WaitFor(() => ExecuteEnabled(f), 5000));
-			Assert.True(process.HasExited);
+			Assert.Throws<ArgumentException>(() => Process.GetProcessById(nId));
 			Assert.False(Get<ToolBar>(f, "tbPsTools").Buttons[1].Enabled);
 		}
 

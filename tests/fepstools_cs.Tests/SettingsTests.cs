@@ -16,7 +16,7 @@ namespace fepstools_cs.Tests
 			frmPsTools f = Open();
 			SetField(f, "sPsToolsDir", "/opt/pstools/");
 			SetField(f, "bOpenLastUsedTab", true);
-			Set(f, "txtRemoteComputer=srv1;txtUsername=bob;txtPassword=pw");
+			Set(f, "txtRemoteComputer=srv1;txtUsername=bob;txtPassword=s3cr3t");
 			Set(f, "txtProgram=cmd;cbDontWait=false");
 			Choose(f, 8);
 			Set(f, "cbShowAfterDate=true;dtAfterDate=2024-03-05;cbbLogType=Security");
@@ -25,10 +25,11 @@ namespace fepstools_cs.Tests
 
 			Get<MenuItem>(f, "menuItem2").PerformClick();
 			Assert.True(WaitFor(() => f.IsDisposed));
+			Assert.DoesNotContain("s3cr3t", File.ReadAllText(SettingsFile));
 
 			frmPsTools g = Open();
 			Assert.True(Get<Panel>(g, "pnlPsService").Visible);
-			Assert.Equal("psservice.exe  \\\\srv1 -u bob -p pw stop spooler", CommandLine(g));
+			Assert.Equal("psservice.exe  \\\\srv1 -u bob -p s3cr3t stop spooler", CommandLine(g));
 			Assert.Equal("/opt/pstools/", Get<string>(g, "sPsToolsDir"));
 			Assert.Equal("cmd", Get<TextBox>(g, "txtProgram").Text);
 			Assert.False(Get<CheckBox>(g, "cbDontWait").Checked);

@@ -16,6 +16,24 @@ namespace fepstools_cs
 
 		#endregion
 
+		#region Quote
+		/// <summary>
+		/// Quote a value that holds spaces, so the tool receives it as one argument
+		/// </summary>
+		/// <param name="sValue">The value as entered; one that holds a quote is taken as quoted by the user</param>
+		private string Quote(string sValue)
+		{
+			string sTrimmed = sValue.Trim();
+			if ( sTrimmed.IndexOf(' ') < 0 || sTrimmed.IndexOf('"') >= 0 )
+			{
+				return sValue;
+			}
+			// backslashes before the closing quote are doubled, else they would escape it
+			return "\"" + sTrimmed + sTrimmed.Substring(sTrimmed.TrimEnd('\\').Length) + "\"";
+		}
+
+		#endregion
+
 		#region Run PsExec Tool
 		/// <summary>
 		/// run PsExec for the IPC tools
@@ -53,7 +71,7 @@ namespace fepstools_cs
 
 			if ( bUseFile && sFile != "" )
 			{
-				sParam = sParam + " @" + sFile;
+				sParam = sParam + " @" + Quote(sFile);
 			}
 			if ( sRemoteComputer != "" && !bUseFile )
 			{
@@ -61,10 +79,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( bRunAsSystem )
@@ -73,7 +91,7 @@ namespace fepstools_cs
 			}
 			if ( bLoadAccountProfile && (sAccount.Trim() != "") )
 			{
-				sParam = sParam + " -e " + sAccount;
+				sParam = sParam + " -e " + Quote(sAccount);
 			}
 			if ( bInteractDesktop )
 			{
@@ -97,7 +115,7 @@ namespace fepstools_cs
 			}
 			if ( sWorkingDirectory.Trim() != "" )
 			{
-				sParam = sParam + " -w " + sWorkingDirectory;
+				sParam = sParam + " -w " + Quote(sWorkingDirectory);
 			}
 			switch (sPriority)
 			{
@@ -127,7 +145,7 @@ namespace fepstools_cs
 			}
 			if ( sProgram.Trim() != "" )
 			{
-				sParam = sParam + " " + sProgram;
+				sParam = sParam + " " + Quote(sProgram);
 			}
 			if ( sArguments.Trim() != "" )
 			{
@@ -202,10 +220,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( sFileId != "" )
@@ -214,7 +232,7 @@ namespace fepstools_cs
 			}
 			if ( sPath != "" )
 			{
-				sParam = sParam + " " + sPath;
+				sParam = sParam + " " + Quote(sPath);
 			}
 			if ( bCloseFiles )
 			{
@@ -277,15 +295,15 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( sSidAccount != "" )
 			{
-				sParam = sParam + " " + sSidAccount;
+				sParam = sParam + " " + Quote(sSidAccount);
 			}
 
 			// Now save the data to the xml file
@@ -346,7 +364,7 @@ namespace fepstools_cs
 
 			if ( bUseFile && sFile != "" )
 			{
-				sParam = sParam + " @" + sFile;
+				sParam = sParam + " @" + Quote(sFile);
 			}
 			if ( sRemoteComputer != "" && !bUseFile )
 			{
@@ -354,10 +372,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( bShowHotfixes )
@@ -448,10 +466,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( bActionKill )
@@ -476,7 +494,7 @@ namespace fepstools_cs
 			}
 			if ( sProcessName.Trim() != "" )
 			{
-				sParam = sParam + " " + sProcessName;
+				sParam = sParam + " " + Quote(sProcessName);
 			}
 
 			// Now save the data to the xml file
@@ -548,10 +566,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( bShowActiveThreads )
@@ -584,7 +602,7 @@ namespace fepstools_cs
 			}
 			if ( sProcessName.Trim() != "" )
 			{
-				sParam = sParam + " " + sProcessName;
+				sParam = sParam + " " + Quote(sProcessName);
 			}
 			if ( sProcessId.Trim() != "" )
 			{
@@ -661,7 +679,7 @@ namespace fepstools_cs
 			}
 			if ( sLgdOnUsername != "" )
 			{
-				sParam = sParam + " " + sLgdOnUsername;
+				sParam = sParam + " " + Quote(sLgdOnUsername);
 			}
 
 			// Now save the data to the xml file
@@ -748,7 +766,7 @@ namespace fepstools_cs
 
 			if ( bUseFile && sFile != "" )
 			{
-				sParam = sParam + " @" + sFile;
+				sParam = sParam + " @" + Quote(sFile);
 			}
 			if ( sRemoteComputer != "" && !bUseFile )
 			{
@@ -756,10 +774,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( bOneRecordPerLine )
@@ -808,11 +826,11 @@ namespace fepstools_cs
 			}
 			if ( sFilterSource.Trim() != "" )
 			{
-				sParam = sParam + " -o " + sFilterSource;
+				sParam = sParam + " -o " + Quote(sFilterSource);
 			}
 			if ( sLogFile.Trim() != "" )
 			{
-				sParam = sParam + " -l " + sLogFile;
+				sParam = sParam + " -l " + Quote(sLogFile);
 			}
 			if ( sLogType.Trim() != "" )
 			{
@@ -889,7 +907,7 @@ namespace fepstools_cs
 
 			if ( bUseFile && sFile != "" )
 			{
-				sParam = sParam + " @" + sFile;
+				sParam = sParam + " @" + Quote(sFile);
 			}
 			if ( sRemoteComputer != "" && !bUseFile )
 			{
@@ -897,19 +915,19 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( sPasswdUsername.Trim() != ""  )
 			{
-				sParam = sParam + " " + sPasswdUsername;
+				sParam = sParam + " " + Quote(sPasswdUsername);
 			}
 			if ( sNewPassword.Trim() != ""  )
 			{
-				sParam = sParam + " " + sNewPassword;
+				sParam = sParam + " " + Quote(sNewPassword);
 			}
 
 			// Now save the data to the xml file
@@ -977,10 +995,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			switch (sSvcCommandDesc)
@@ -1037,14 +1055,14 @@ namespace fepstools_cs
 
 			if ( sServiceName.Trim() != "" )
 			{
-				sParam = sParam + " " + sServiceName;
+				sParam = sParam + " " + Quote(sServiceName);
 			}
 
 			if ( sSvcCommand == "query" )
 			{
 				if (sQueryGroup.Trim() != "")
 				{
-					sParam = sParam + " -g " + sQueryGroup;
+					sParam = sParam + " -g " + Quote(sQueryGroup);
 				}
 				if (sQueryType.Trim() != "")
 				{
@@ -1133,7 +1151,7 @@ namespace fepstools_cs
 
 			if ( bUseFile && sFile != "" )
 			{
-				sParam = sParam + " @" + sFile;
+				sParam = sParam + " @" + Quote(sFile);
 			}
 			if ( sRemoteComputer != "" && !bUseFile)
 			{
@@ -1141,10 +1159,10 @@ namespace fepstools_cs
 			}
 			if (sUsername != "")
 			{
-				sParam = sParam + " -u " + sUsername;
+				sParam = sParam + " -u " + Quote(sUsername);
 				if (sPassword != "")
 				{
-					sParam = sParam + " -p " + sPassword;
+					sParam = sParam + " -p " + Quote(sPassword);
 				}
 			}
 			if ( notLocked )
@@ -1187,7 +1205,7 @@ namespace fepstools_cs
 			{
 				if ( sMessage != "" )
 				{
-					sParam = sParam + " -m " + sMessage;
+					sParam = sParam + " -m " + Quote(sMessage);
 				}
 				if ( bCountDownSeconds && nCountDown > 0 )
 				{
