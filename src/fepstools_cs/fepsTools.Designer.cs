@@ -783,13 +783,13 @@ namespace fepstools_cs {
                 }
             }
             
-            private PsListRowChangeEventHandler psListChangedHandler;
+            public event PsListRowChangeEventHandler PsListRowChanged;
             
-            private PsListRowChangeEventHandler psListChangingHandler;
+            public event PsListRowChangeEventHandler PsListRowChanging;
             
-            private PsListRowChangeEventHandler psListDeletedHandler;
+            public event PsListRowChangeEventHandler PsListRowDeleted;
             
-            private PsListRowChangeEventHandler psListDeletingHandler;
+            public event PsListRowChangeEventHandler PsListRowDeleting;
             
             public PsListRow AddPsListRow(string Computer, string Username, string Password, bool ShowActiveThreads, bool ShowMemInfo, bool ShowExtended, bool ShowProcessTree, bool TaskManMode, int TaskManModeSeconds, int TaskManModeRefreshRate, string ProcessName, string ProcessId) {
                 PsListRow rowPsListRow = ((PsListRow)(this.NewRow()));
@@ -880,29 +880,29 @@ namespace fepstools_cs {
             
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.psListChangedHandler != null)) {
-                    this.psListChangedHandler(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
+                if ((this.PsListRowChanged != null)) {
+                    this.PsListRowChanged(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.psListChangingHandler != null)) {
-                    this.psListChangingHandler(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
+                if ((this.PsListRowChanging != null)) {
+                    this.PsListRowChanging(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.psListDeletedHandler != null)) {
-                    this.psListDeletedHandler(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
+                if ((this.PsListRowDeleted != null)) {
+                    this.PsListRowDeleted(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.psListDeletingHandler != null)) {
-                    this.psListDeletingHandler(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
+                if ((this.PsListRowDeleting != null)) {
+                    this.PsListRowDeleting(this, new PsListRowChangeEvent(((PsListRow)(e.Row)), e.Action));
                 }
             }
             
