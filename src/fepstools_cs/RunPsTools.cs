@@ -155,7 +155,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsExecRow psExecRow = (fepstools.PsExecRow)dsSettings.PsExec.NewRow();
+				fepstools.PsExecRow psExecRow;
 
 				bool bNewRow = dsSettings.PsExec.Rows.Count == 0;
 				if ( bNewRow )
@@ -242,7 +242,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsFileRow psFileRow = (fepstools.PsFileRow)dsSettings.PsFile.NewRow();
+				fepstools.PsFileRow psFileRow;
 
 				bool bNewRow = dsSettings.PsFile.Rows.Count == 0;
 				if ( bNewRow )
@@ -309,7 +309,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsGetSidRow psGetSidRow = (fepstools.PsGetSidRow)dsSettings.PsGetSid.NewRow();
+				fepstools.PsGetSidRow psGetSidRow;
 
 				bool bNewRow = dsSettings.PsGetSid.Rows.Count == 0;
 				if ( bNewRow )
@@ -403,7 +403,7 @@ namespace fepstools_cs
 			try
 			{
 
-				fepstools.PsInfoRow psInfoRow = (fepstools.PsInfoRow)dsSettings.PsInfo.NewRow();
+				fepstools.PsInfoRow psInfoRow;
 
 				bool bNewRow = dsSettings.PsInfo.Rows.Count == 0;
 				if ( bNewRow )
@@ -500,7 +500,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsKillRow psKillRow = (fepstools.PsKillRow)dsSettings.PsKill.NewRow();
+				fepstools.PsKillRow psKillRow;
 
 				bool bNewRow = dsSettings.PsKill.Rows.Count == 0;
 				if ( bNewRow )
@@ -612,7 +612,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsListRow psListRow = (fepstools.PsListRow)dsSettings.PsList.NewRow();
+				fepstools.PsListRow psListRow;
 
 				bool bNewRow = dsSettings.PsList.Rows.Count == 0;
 				if ( bNewRow )
@@ -685,7 +685,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsLoggedOnRow psLoggedOnRow = (fepstools.PsLoggedOnRow)dsSettings.PsLoggedOn.NewRow();
+				fepstools.PsLoggedOnRow psLoggedOnRow;
 
 				bool bNewRow = dsSettings.PsLoggedOn.Rows.Count == 0;
 				if ( bNewRow )
@@ -840,7 +840,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsLogListRow psLogListRow = (fepstools.PsLogListRow)dsSettings.PsLogList.NewRow();
+				fepstools.PsLogListRow psLogListRow;
 
 				bool bNewRow = dsSettings.PsLogList.Rows.Count == 0;
 				if ( bNewRow )
@@ -933,7 +933,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsPasswdRow psPasswdRow = (fepstools.PsPasswdRow)dsSettings.PsPasswd.NewRow();
+				fepstools.PsPasswdRow psPasswdRow;
 
 				bool bNewRow = dsSettings.PsPasswd.Rows.Count == 0;
 				if ( bNewRow )
@@ -1077,7 +1077,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsServiceRow psServiceRow = (fepstools.PsServiceRow)dsSettings.PsService.NewRow();
+				fepstools.PsServiceRow psServiceRow;
 
 				bool bNewRow = dsSettings.PsService.Rows.Count == 0;
 				if ( bNewRow )
@@ -1220,7 +1220,7 @@ namespace fepstools_cs
 			// Now save the data to the xml file
 			try
 			{
-				fepstools.PsShutdownRow psShutdownRow = (fepstools.PsShutdownRow)dsSettings.PsShutdown.NewRow();
+				fepstools.PsShutdownRow psShutdownRow;
 
 				bool bNewRow = dsSettings.PsShutdown.Rows.Count == 0;
 				if ( bNewRow )
