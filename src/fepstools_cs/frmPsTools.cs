@@ -3055,12 +3055,11 @@ namespace fepstools_cs
 			try 
 			{
 				fepstools.GeneralRow drSet;
-				bool NewRow;
+				bool bNewRow;
 
-				drSet = (fepstools.GeneralRow)dsSettings.General.NewRow() ;
-				NewRow = dsSettings.General.Rows.Count == 0 ;
+				bNewRow = dsSettings.General.Rows.Count == 0 ;
 
-				if (NewRow)
+				if (bNewRow)
 				{
 					drSet = dsSettings.General.NewGeneralRow();
 				}
@@ -3084,7 +3083,7 @@ namespace fepstools_cs
 					Encoding.UTF8.GetBytes(txtPassword.Text), null, DataProtectionScope.CurrentUser));
 
 				// Save the settings with cleanup:
-				if (NewRow)
+				if (bNewRow)
 				{
 					dsSettings.General.Rows.Add(drSet);
 				}
