@@ -5,7 +5,7 @@ using Xunit;
 namespace fepstools_cs.Tests
 {
 	/// <summary>
-	/// Jobs 3 to 14: the fields of a tool's panel build its command and keep its settings row.
+	/// The fields of a tool's panel build its command and keep its settings row.
 	/// </summary>
 	public class CommandTests : Ui
 	{

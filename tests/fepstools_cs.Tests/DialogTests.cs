@@ -9,7 +9,7 @@ using Xunit;
 namespace fepstools_cs.Tests
 {
 	/// <summary>
-	/// Jobs 17, 19, 20, 21 and 25: the dialogs, each opened by frmPsTools' own handler and answered here.
+	/// The dialogs, each opened by frmPsTools' own handler and answered here.
 	/// </summary>
 	public class DialogTests : Ui
 	{

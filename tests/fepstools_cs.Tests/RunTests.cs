@@ -7,7 +7,7 @@ using Xunit;
 namespace fepstools_cs.Tests
 {
 	/// <summary>
-	/// Jobs 15, 16, 18 and 24: running a tool from the PsTools directory, the stand-in in stubs/pstools.
+	/// Running a tool from the PsTools directory, the stand-in in stubs/pstools.
 	/// </summary>
 	public class RunTests : Ui
 	{

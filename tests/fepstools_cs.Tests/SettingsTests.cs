@@ -6,7 +6,7 @@ using Xunit;
 namespace fepstools_cs.Tests
 {
 	/// <summary>
-	/// Jobs 22 and 23: File > Close writes the settings, the next start reads them back.
+	/// File > Close writes the settings, the next start reads them back.
 	/// </summary>
 	public class SettingsTests : Ui
 	{
