@@ -2232,7 +2232,7 @@ namespace fepstools_cs
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.Text = "PsTools Frontend";
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.frmPsTools_Closing);
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.frmPsTools_Load);
 			this.pnlPsService.ResumeLayout(false);
 			this.groupBox5.ResumeLayout(false);
 			this.pnlMain.ResumeLayout(false);
@@ -2278,7 +2278,7 @@ namespace fepstools_cs
 			Application.Run(new frmPsTools());
 		}
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void frmPsTools_Load(object sender, System.EventArgs e)
 		{
 			// create a new instance of the Runpstools class
 			runPsTools = new RunPsTools();
