@@ -211,7 +211,7 @@ namespace fepstools_cs
 
 		private string sPsToolsDir = "";
 		private bool bOpenLastUsedTab = false;
-		private int LastUsedTab = 1;
+		private int LastUsedTab = psexec;
 
 		private string sCommand;
 		private string sParam;
@@ -2700,7 +2700,7 @@ namespace fepstools_cs
 				LastUsedTab <= psshutdown)
 				pstSelectedTool = LastUsedTab;
 			else
-				pstSelectedTool = 1;
+				pstSelectedTool = psexec;
 
 			lbarChooseTool.Groups[0].
 				Items[pstSelectedTool - 1].Selected = true;
